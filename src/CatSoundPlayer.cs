@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class CatSoundPlayer : UnityEngine.MonoBehaviour {
+    public CatSoundPlayer(){}
+    /// <summary>
+    /// Needs a Collider and an AudioSource on this object to work.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

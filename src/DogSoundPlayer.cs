@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class DogSoundPlayer : UnityEngine.MonoBehaviour {
+    public DogSoundPlayer(){}
+    /// <summary>
+    /// PlayOneShot leaves the AudioSource's own clip untouched, so taps overlap.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class ZzzSoundPlayer : UnityEngine.MonoBehaviour {
+    public ZzzSoundPlayer(){}
+    /// <summary>
+    /// Without an AudioSource component here, the tap cannot play sound.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class acatwtf : UnityEngine.MonoBehaviour {
+    public acatwtf(){}
+    /// <summary>
+    /// Each release over this collider starts another overlapping copy of the clip.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class adoor2 : UnityEngine.MonoBehaviour {
+    public adoor2(){}
+    /// <summary>
+    /// Release over the pressed collider plays the clip once per tap.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

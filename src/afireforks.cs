@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class afireforks : UnityEngine.MonoBehaviour {
+    public afireforks(){}
+    /// <summary>
+    /// Requires this object's AudioSource component; it plays through that source.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class afrog : UnityEngine.MonoBehaviour {
+    public afrog(){}
+    /// <summary>
+    /// Triggered on mouse or touch release over this object's collider.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class aplan : UnityEngine.MonoBehaviour {
+    public aplan(){}
+    /// <summary>
+    /// A release outside the collider plays nothing for that press.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class apolice : UnityEngine.MonoBehaviour {
+    public apolice(){}
+    /// <summary>
+    /// Repeated taps overlap, because PlayOneShot does not stop prior playback.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public partial class arobot : UnityEngine.MonoBehaviour {
+    public arobot(){}
+    /// <summary>
+    /// Sound plays through this object's AudioSource at its current volume.
+    /// </summary>
+    public virtual void OnMouseUp () { this.audio.PlayOneShot(this.car); }
+    public virtual void Main () {}
+}
