@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class AdmobBanner : MonoBehaviour {
+    public string publisherId;
+    public int refreshRate;
+    public string testDevice;
     public AdmobBanner(){
             publisherId = "YOUR_ADMOB_PUBLISHER_ID";
             refreshRate = 60;

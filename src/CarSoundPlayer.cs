@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class CarSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public CarSoundPlayer(){}
     /// <summary>
     /// OnMouseUp fires only if released over the same collider pressed.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class CatSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public CatSoundPlayer(){}
     /// <summary>
     /// Needs a Collider and an AudioSource on this object to work.

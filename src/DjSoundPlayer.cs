@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class DjSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public DjSoundPlayer(){}
     /// <summary>
     /// Fires on release, so dragging off the object cancels the sound.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class DogSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public DogSoundPlayer(){}
     /// <summary>
     /// PlayOneShot leaves the AudioSource's own clip untouched, so taps overlap.

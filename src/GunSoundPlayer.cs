@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class GunSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public GunSoundPlayer(){}
     /// <summary>
     /// Overlapping shots are allowed, since PlayOneShot never stops earlier ones.

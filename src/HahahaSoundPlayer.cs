@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class HahahaSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public HahahaSoundPlayer(){}
     /// <summary>
     /// Plays on release only when the press also began here.

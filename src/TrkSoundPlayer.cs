@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class TrkSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public TrkSoundPlayer(){}
     /// <summary>
     /// Fires once per completed tap, press and release on this collider.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class ZzzSoundPlayer : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public ZzzSoundPlayer(){}
     /// <summary>
     /// Without an AudioSource component here, the tap cannot play sound.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class acaracs : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public acaracs(){}
     /// <summary>
     /// PlayOneShot layers repeated taps instead of restarting one playing clip.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class acatwtf : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public acatwtf(){}
     /// <summary>
     /// Each release over this collider starts another overlapping copy of the clip.

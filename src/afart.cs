@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class afart : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public afart(){}
     /// <summary>
     /// Rapid taps stack copies of the sound rather than cutting off.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class afireforks : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public afireforks(){}
     /// <summary>
     /// Requires this object's AudioSource component; it plays through that source.

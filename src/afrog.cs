@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class afrog : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public afrog(){}
     /// <summary>
     /// Triggered on mouse or touch release over this object's collider.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class aihateyou : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public aihateyou(){}
     /// <summary>
     /// Each tap adds a new one-shot playback on this AudioSource.

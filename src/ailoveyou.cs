@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class ailoveyou : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public ailoveyou(){}
     /// <summary>
     /// Needs a Collider; otherwise Unity sends no mouse events here.

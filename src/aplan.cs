@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class aplan : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public aplan(){}
     /// <summary>
     /// A release outside the collider plays nothing for that press.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class apolice : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public apolice(){}
     /// <summary>
     /// Repeated taps overlap, because PlayOneShot does not stop prior playback.

@@ -1,5 +1,6 @@
 [System.Serializable]
 public partial class arobot : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioClip car;
     public arobot(){}
     /// <summary>
     /// Sound plays through this object's AudioSource at its current volume.
